@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Indicator
+{
+    public partial class App : Application
+    {
+    }
+}
