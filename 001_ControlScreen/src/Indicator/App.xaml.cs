@@ -4,5 +4,9 @@ namespace Indicator
 {
     public partial class App : Application
     {
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            new ControlScreen.Indicator().display(string.Join(" ", e.Args));
+        }
     }
 }
